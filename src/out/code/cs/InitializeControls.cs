@@ -1,0 +1,93 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Controls.GUIControl;
+using Ramco.VW.RT.State;
+using System.Web;
+
+namespace cdimntinv_
+{
+    public partial class salevatcalmod : IILBO, Plf.Ramco.WebCallout.Interface.IIlboCallOut
+    {
+        public void InitializeControls_Start(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("salevatcalmod" + " : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("salevatcalmod" + " : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+        public void InitializeControls_End(ref Dictionary<string, object> htContextItems)
+        {
+            try
+            {
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("salevatcalmod" + " : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+
+            }
+            catch (Exception ex)
+            {
+                FillMessageObject("salevatcalmod" + " : InitializeControls()", "ILBO0001", ex.Message);
+                throw new Exception(ex.Message, ex);
+            }
+        }
+
+        public void InitializeControls_ErrHdlr(ref Dictionary<string, object> htContextItems, ref Exception exx)
+        {
+            try
+            {
+
+            }
+            catch (Exception exc)
+            {
+                FillMessageObject("salevatcalmod" + " : InitializeControls()", "ILBO0001", exc.Message);
+                throw new Exception(exc.Message, exc);
+            }
+        }
+
+        public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+
+            }
+            catch (Exception exc)
+            {
+                FillMessageObject("salevatcalmod" + " : InitializeControls()", "ILBO0001", exc.Message);
+                throw new Exception(exc.Message, exc);
+            }
+        }
+
+
+    }
+}
