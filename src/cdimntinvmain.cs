@@ -10,7 +10,6 @@ namespace cdimntinv_ {
    using System.Xml.Serialization;
    using myControls = Ramco.VW.RT.Web.Controls;
    using sessionManager = Ramco.VW.RT.Web.Core;
-   using global = Ramco.VW.RT.Web.Core;
    using Ramco.VW.RT.Web.Core;
    using Plf.Ramco.WebCallout.Interface;
 

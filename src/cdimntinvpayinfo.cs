@@ -6,11 +6,6 @@ using System.Web;
 using System.Collections.Generic;
 using System.Xml;
 using System.Collections;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Web.Controls;
-using Plf.Ramco.WebCallout.Interface;
-using System;
-using System.Web;
 using Ramco.VW.RT.State;
 
 namespace cdimntinv_ 
