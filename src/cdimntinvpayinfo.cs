@@ -2724,7 +2724,7 @@ public class cdimntinvpayinfo: IILBO,IContext,IIlboCallOut
             try
             {
                 Ramco.VW.RT.Web.Core.ISessionManager ISManager = (Ramco.VW.RT.Web.Core.ISessionManager)HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage ILBOMsg = (Ramco.VW.RT.Web.Core.IMessage)ISManager.GetMessageObject();
+                Ramco.VW.RT.Web.Core.IMessage ILBOMsg = ISManager.GetMessageObject();
                 ILBOMsg.AddMessage(sErrNumber, sErrMessage, sMethod, String.Empty, "5");
             }
             catch (Exception)

@@ -2613,7 +2613,7 @@ namespace cdimntinv_
 				{
                     ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 
-					IMessage IMsg = (Ramco.VW.RT.Web.Core.IMessage)ISManager.GetMessageObject();
+					IMessage IMsg = ISManager.GetMessageObject();
                         
 					IMsg.AddMessage( sErrNumber, sErrMessage, sMethod, "", "5" );
 					
