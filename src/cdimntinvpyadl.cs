@@ -17,8 +17,7 @@ namespace cdimntinv_
         {
             try
             {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
 
             }
             catch (Exception err)
@@ -32,8 +31,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
 
             }
             catch (Exception err)
@@ -73,8 +71,7 @@ namespace cdimntinv_
         {
             try
             {
-                IGlobalVariable oGlobalVar = default(IGlobalVariable);
-                return oGlobalVar;
+                return null;
             }
             catch (Exception err)
             {
@@ -89,9 +86,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -104,9 +99,7 @@ namespace cdimntinv_
         {
             try
             {
-                Int64 nRetVal = 1;
-
-                return nRetVal;
+                return 1;
             }
             catch (Exception err)
             {
@@ -125,9 +118,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -140,9 +131,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -155,9 +144,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -209,9 +196,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-
-                return strRetVal;
+                return "";
             }
             catch (Exception err)
             {
@@ -237,9 +222,7 @@ namespace cdimntinv_
         {
             try
             {
-                object objRetVal = true;
-
-                return objRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -627,8 +610,7 @@ namespace cdimntinv_
         {
             try
             {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
 
             }
             catch (Exception err)
@@ -642,8 +624,7 @@ namespace cdimntinv_
         {
             try
             {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
 
             }
             catch (Exception err)
@@ -657,8 +638,7 @@ namespace cdimntinv_
         {
             try
             {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
 
             }
             catch (Exception err)
@@ -672,8 +652,7 @@ namespace cdimntinv_
         {
             try
             {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
 
             }
             catch (Exception err)
@@ -687,8 +666,7 @@ namespace cdimntinv_
         {
             try
             {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
 
             }
             catch (Exception err)
@@ -702,8 +680,7 @@ namespace cdimntinv_
         {
             try
             {
-                IControl oControl = default(IControl);
-                return oControl;
+                return null;
 
             }
             catch (Exception err)
@@ -717,8 +694,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
 
             }
             catch (Exception err)
@@ -732,8 +708,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
 
             }
             catch (Exception err)
@@ -748,8 +723,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
 
             }
             catch (Exception err)
@@ -764,8 +738,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
 
             }
             catch (Exception err)
@@ -779,8 +752,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
 
             }
             catch (Exception err)
@@ -794,8 +766,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-                return strRetVal;
+                return "";
 
             }
             catch (Exception err)
@@ -809,9 +780,7 @@ namespace cdimntinv_
         {
             try
             {
-                Int64 nRetVal = 1;
-
-                return nRetVal;
+                return 1;
             }
             catch (Exception err)
             {
@@ -824,9 +793,7 @@ namespace cdimntinv_
         {
             try
             {
-                Int64 nRetVal = 1;
-
-                return nRetVal;
+                return 1;
             }
             catch (Exception err)
             {
@@ -839,9 +806,7 @@ namespace cdimntinv_
         {
             try
             {
-                Int64 nRetVal = 1;
-
-                return nRetVal;
+                return 1;
             }
             catch (Exception err)
             {
@@ -854,9 +819,7 @@ namespace cdimntinv_
         {
             try
             {
-                Int64 nRetVal = 1;
-
-                return nRetVal;
+                return 1;
             }
             catch (Exception err)
             {
@@ -869,9 +832,7 @@ namespace cdimntinv_
         {
             try
             {
-                Int64 nRetVal = 1;
-
-                return nRetVal;
+                return 1;
             }
             catch (Exception err)
             {
@@ -884,9 +845,7 @@ namespace cdimntinv_
         {
             try
             {
-                Int64 nRetVal = 1;
-
-                return nRetVal;
+                return 1;
             }
             catch (Exception err)
             {
@@ -982,8 +941,7 @@ namespace cdimntinv_
         {
             try
             {
-                IGlobalVariable oGlobalVar = default(IGlobalVariable);
-                return oGlobalVar;
+                return null;
 
             }
             catch (Exception err)
@@ -997,8 +955,7 @@ namespace cdimntinv_
         {
             try
             {
-                IGlobalVariable oGlobalVar = default(IGlobalVariable);
-                return oGlobalVar;
+                return null;
 
             }
             catch (Exception err)
@@ -1013,9 +970,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1029,9 +984,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1045,9 +998,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1061,9 +1012,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1077,9 +1026,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1093,9 +1040,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1109,9 +1054,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1125,9 +1068,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1141,9 +1082,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1157,9 +1096,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1173,9 +1110,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1189,9 +1124,7 @@ namespace cdimntinv_
             sTargetURL = "";
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1308,9 +1241,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1323,9 +1254,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1339,9 +1268,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1354,9 +1281,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1369,9 +1294,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1384,9 +1307,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1401,9 +1322,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1416,9 +1335,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1431,9 +1348,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1446,9 +1361,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1461,9 +1374,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1476,9 +1387,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1491,9 +1400,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1506,9 +1413,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1521,9 +1426,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1536,9 +1439,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1551,9 +1452,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1566,9 +1465,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1582,9 +1479,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1598,9 +1493,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1613,9 +1506,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1628,9 +1519,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1643,9 +1532,7 @@ namespace cdimntinv_
         {
             try
             {
-                object objRetVal = null;
-
-                return objRetVal;
+                return null;
             }
             catch (Exception err)
             {
@@ -1658,9 +1545,7 @@ namespace cdimntinv_
         {
             try
             {
-                object objRetVal = null;
-
-                return objRetVal;
+                return null;
             }
             catch (Exception err)
             {
@@ -1673,9 +1558,7 @@ namespace cdimntinv_
         {
             try
             {
-                object objRetVal = null;
-
-                return objRetVal;
+                return null;
             }
             catch (Exception err)
             {
@@ -1688,9 +1571,7 @@ namespace cdimntinv_
         {
             try
             {
-                object objRetVal = null;
-
-                return objRetVal;
+                return null;
             }
             catch (Exception err)
             {
@@ -1703,9 +1584,7 @@ namespace cdimntinv_
         {
             try
             {
-                object objRetVal = null;
-
-                return objRetVal;
+                return null;
             }
             catch (Exception err)
             {
@@ -1718,9 +1597,7 @@ namespace cdimntinv_
         {
             try
             {
-                object objRetVal = null;
-
-                return objRetVal;
+                return null;
             }
             catch (Exception err)
             {
@@ -1929,9 +1806,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-
-                return strRetVal;
+                return "";
             }
             catch (Exception err)
             {
@@ -1945,9 +1820,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-
-                return strRetVal;
+                return "";
             }
             catch (Exception err)
             {
@@ -1960,9 +1833,7 @@ namespace cdimntinv_
         {
             try
             {
-                string strRetVal = "";
-
-                return strRetVal;
+                return "";
             }
             catch (Exception err)
             {
@@ -1975,9 +1846,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -1990,9 +1859,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -2005,9 +1872,7 @@ namespace cdimntinv_
         {
             try
             {
-                bool blnRetVal = true;
-
-                return blnRetVal;
+                return true;
             }
             catch (Exception err)
             {
@@ -2039,14 +1904,12 @@ namespace cdimntinv_
 
         public bool BeginPerformTask_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         public bool BeginPerformTask_End(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
         #endregion
 
@@ -2054,14 +1917,12 @@ namespace cdimntinv_
 
         public bool EndPerformTask_Start(System.IAsyncResult ar)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         public bool EndPerformTask_End(System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         #endregion
@@ -2070,8 +1931,7 @@ namespace cdimntinv_
 
         public bool BeginPerformTask_After_Context(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
         #endregion
 
@@ -2079,14 +1939,12 @@ namespace cdimntinv_
 
         public bool BeginPerformTask_Before_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         public bool EndPerformTask_After_ExecuteService(System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         #endregion
@@ -2095,21 +1953,18 @@ namespace cdimntinv_
 
         public bool EndPerformTask_ErrHdlr(System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
 
         public bool EndPerformTask_After_Context(System.IAsyncResult ar, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         public bool BeginPerformTask_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref System.Exception ex)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
         #endregion
 
@@ -2117,32 +1972,27 @@ namespace cdimntinv_
 
         public bool BeginExecuteService_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         public bool EndExecuteService_End(ref System.IAsyncResult ar)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         public bool BeginExecuteService_ErrHdlr(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Exception ex)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         public bool EndExecuteService_ErrHdlr(ref System.IAsyncResult ar, ref System.Exception ex)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         public bool BeginPerformTask_After_ExecuteService(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
-            bool blnRetVal = true;
-            return blnRetVal;
+            return true;
         }
 
         #endregion
